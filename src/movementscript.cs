@@ -2,6 +2,9 @@ using UnityEngine;
 using UnityEngine.Networking;
 
 public partial class movementscript : NetworkBehaviour {
+    public Rigidbody2D rigidbody;
+    public BoxCollider2D boxCollider;
+    public int groundlayer;
 
     // Use this for initialization
     void Start () {
