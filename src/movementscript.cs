@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.Networking;
 
-public partial class movementscript : NetworkBehaviour {
+public class movementscript : NetworkBehaviour {
     public Rigidbody2D rigidbody;
     public BoxCollider2D boxCollider;
     public int groundlayer;
